@@ -448,18 +448,6 @@ namespace WebstoreCspClient.WebstoreClient {
         public B2BServiceV2Client() {
         }
         
-        public B2BServiceV2Client(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public B2BServiceV2Client(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public B2BServiceV2Client(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public B2BServiceV2Client(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
