@@ -32,7 +32,7 @@ namespace WebstoreCspClient.Functions
 
             // Part numbers go straight to the console, so the returned result is always an empty
             // string.
-            service.GetAllProducts().PriceList.ToList().Where(z => z.ProductType == 2).ToList()
+            service.GetAllProducts().PriceList.Where(z => z.ProductType == 2).ToList()
                 .ForEach(x => Console.WriteLine("Партномер: " + x.PartNum));
 
             return "";
